@@ -83,7 +83,7 @@ namespace ASP
 
             
             #line 22 "..\..\Views\AmazonVm\AddKeyValuePair.cshtml"
- using (Ajax.BeginForm("CreateAmazonKeyValuePair", "AmazonVm", options,
+ using (Ajax.BeginForm("CreateAmazonKeyValuePair", "AmazonVm", null, options,
                                   new { id = "CreateKeyValuePair", name = "CreateKeyValuePair", @class = "form-horizontal" }))
                   {
             

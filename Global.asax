@@ -1,0 +1,1 @@
+<%@ Application Inherits="BRARENEX.HSM.Web.Core.global_asax" %>

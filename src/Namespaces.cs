@@ -1,0 +1,11 @@
+namespace BRARENEX.HSM.Helpers
+{
+}
+
+namespace BRARENEX.HSM.Web.Extensions
+{
+}
+
+namespace BRARENEX.HSM.Web.Providers
+{
+}
